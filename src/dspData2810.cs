@@ -92,12 +92,12 @@ namespace ProvaCaricamento
         /// Identity offsets count from this shifted base, not from MEMORY_BASE.
         /// </summary>
         public const uint MEMORY_BASE_CHECKSUM = 0x00080000 + 0x0000_4000;
-        public const uint FLASH_IDFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 8;
-        public const uint FLASH_VERFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 9;
-        public const uint FLASH_REVFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 10;
-        public const uint FLASH_CKS_ADDRESS = 0x00080000 + 0x0000_4000 + 11;
-        public const uint FLASH_CKS_NEG_ADDRESS = 0x00080000 + 0x0000_4000 + 12;
-        public const uint FLASH_AUTHOR_ADDRESS = 0x00080000 + 0x0000_4000 + 13;
+        public const uint FLASH_IDFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 8;
+        public const uint FLASH_VERFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 9;
+        public const uint FLASH_REVFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 10;
+        public const uint FLASH_CKS_ADDRESS = MEMORY_BASE_CHECKSUM + 11;
+        public const uint FLASH_CKS_NEG_ADDRESS = MEMORY_BASE_CHECKSUM + 12;
+        public const uint FLASH_AUTHOR_ADDRESS = MEMORY_BASE_CHECKSUM + 13;
         public const uint MAX_ADDRESS_ENABLE_WRITE = 0x0010_0000 - 1;
         public const uint UID_UNIQUE = 0x0000_0000 + 0x0007_03CC;
     }
@@ -112,12 +112,12 @@ namespace ProvaCaricamento
         /// Program data starts at the same shifted base used for the checksum.
         /// </summary>
         public const uint MEMORY_BASE_PROGRAM = 0x00080000 + 0x0000_4000;
-        public const uint FLASH_IDFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 8;
-        public const uint FLASH_VERFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 9;
-        public const uint FLASH_REVFIRM_ADDRESS = 0x00080000 + 0x0000_4000 + 10;
-        public const uint FLASH_CKS_ADDRESS = 0x00080000 + 0x0000_4000 + 11;
-        public const uint FLASH_CKS_NEG_ADDRESS = 0x00080000 + 0x0000_4000 + 12;
-        public const uint FLASH_AUTHOR_ADDRESS = 0x00080000 + 0x0000_4000 + 13;
+        public const uint FLASH_IDFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 8;
+        public const uint FLASH_VERFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 9;
+        public const uint FLASH_REVFIRM_ADDRESS = MEMORY_BASE_CHECKSUM + 10;
+        public const uint FLASH_CKS_ADDRESS = MEMORY_BASE_CHECKSUM + 11;
+        public const uint FLASH_CKS_NEG_ADDRESS = MEMORY_BASE_CHECKSUM + 12;
+        public const uint FLASH_AUTHOR_ADDRESS = MEMORY_BASE_CHECKSUM + 13;
         public const uint MAX_ADDRESS_ENABLE_WRITE = 0x0010_0000 - 1;
         public const uint UID_UNIQUE = 0x0000_0000 + 0x0007_03CC;
     }
